@@ -1,0 +1,6 @@
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace DockSample {
+	public class ToolWindow:DockContent {
+	}
+}
