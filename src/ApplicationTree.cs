@@ -242,20 +242,18 @@ namespace DockSample
             TreeNode CouplingNode = new TreeNode();
             String[] childNodeNameArray = new String[0];
             String[] childNodeTextArray = new String[0];
-            
+            string nodeName = FreeLoadName("Coupling");
 
-            // The load node is always named "Coupling1", so a second coupling adds a sibling with
-            // the same Name and every later FindNode returns the first one, filling only that one.
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
 
-            childNodeNameArray = new string[] { "Coupling1" };
-            childNodeTextArray = new string[] { "Coupling1: Noname" };
+            childNodeNameArray = new string[] { nodeName };
+            childNodeTextArray = new string[] { nodeName + ": Noname" };
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             childNodeNameArray = new String[] { "Specifications", "Results" };
             // Searches from the root rather than from the Loads node; this works only while no
-            // other branch holds a node named "Coupling1".
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Coupling1");
+            // other branch holds a node of that name.
+            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             // The same array is passed as names and texts, so these nodes show their bare Name.
             AddTreeNodes(CouplingNode, childNodeNameArray, childNodeNameArray);
 
@@ -267,7 +265,7 @@ namespace DockSample
                 "Output max. diameter: 0 mm", "Rated Speed: 0 rpm", "Max. Speed: 0 rpm", "Rated Torque: 0 Nm", "Max. Torque: 0 Nm", "Inertia: 0 kgm2", "Backlash: 0 arcmin" };
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
-            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Coupling1");
+            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             LoadNode = FindNode(LoadNode,"Specifications");
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
@@ -276,13 +274,13 @@ namespace DockSample
             childNodeTextArray = new String[] { "Peak Speed: 0 rpm", "RMS Speed: 0 rpm", "Peak torque: 0 Nm", "RMS Torque: 0 Nm" };
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
-            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Coupling1");
+            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             LoadNode = FindNode(LoadNode, "Results");
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
             LoadNode.Expand();
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Coupling1");
+            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             // Gives the new load the per-load menu, so its entries can add further loads.
             CouplingNode.ContextMenuStrip = this.contextMenuStrip_LoadType;
             // Setting SelectedNode raises AfterSelect, which may forward the selection to
@@ -299,16 +297,17 @@ namespace DockSample
             TreeNode CouplingNode = new TreeNode();
             String[] childNodeNameArray = new String[0];
             String[] childNodeTextArray = new String[0];
+            string nodeName = FreeLoadName("GearBox");
 
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
 
-            childNodeNameArray = new string[] { "GearBox1" };
-            childNodeTextArray = new string[] { "GearBox1: Noname" };
+            childNodeNameArray = new string[] { nodeName };
+            childNodeTextArray = new string[] { nodeName + ": Noname" };
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             childNodeNameArray = new String[] { "Specifications", "Results" };
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], "GearBox1");
+            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             AddTreeNodes(CouplingNode, childNodeNameArray, childNodeNameArray);
 
 
@@ -319,7 +318,7 @@ namespace DockSample
                 "Max. Torque: 0 Nm", "Inertia: 0 kgm2", "Backlash: 0 arcmin" };
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
-            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "GearBox1");
+            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             LoadNode = FindNode(LoadNode, "Specifications");
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
@@ -328,13 +327,13 @@ namespace DockSample
             childNodeTextArray = new String[] { "Peak Speed: 0 rpm", "RMS Speed: 0 rpm", "Peak torque: 0 Nm", "RMS Torque: 0 Nm" };
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
-            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "GearBox1");
+            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             LoadNode = FindNode(LoadNode, "Results");
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
             LoadNode.Expand();
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], "GearBox1");
+            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             CouplingNode.ContextMenuStrip = this.contextMenuStrip_LoadType;
             this.treeView_DriveSystem.SelectedNode = CouplingNode;
             CouplingNode.ExpandAll();
@@ -347,16 +346,17 @@ namespace DockSample
             TreeNode CouplingNode = new TreeNode();
             String[] childNodeNameArray = new String[0];
             String[] childNodeTextArray = new String[0];
+            string nodeName = FreeLoadName("Ball screw");
 
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
 
-            childNodeNameArray = new string[] { "Ball screw1" };
-            childNodeTextArray = new string[] { "Ball screw1: Noname" };
+            childNodeNameArray = new string[] { nodeName };
+            childNodeTextArray = new string[] { nodeName + ": Noname" };
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             childNodeNameArray = new String[] { "Specifications", "Results" };
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Ball screw1");
+            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             AddTreeNodes(CouplingNode, childNodeNameArray, childNodeNameArray);
 
 
@@ -369,7 +369,7 @@ namespace DockSample
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
             // Unlike the coupling and gearbox versions, this searches only under Loads; the result
             // is the same while the name is unique.
-            LoadNode = FindNode(LoadNode, "Ball screw1");
+            LoadNode = FindNode(LoadNode, nodeName);
             LoadNode = FindNode(LoadNode, "Specifications");
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
@@ -378,17 +378,28 @@ namespace DockSample
             childNodeTextArray = new String[] { "Peak Speed: 0 rpm", "RMS Speed: 0 rpm", "Peak torque: 0 Nm", "RMS Torque: 0 Nm" };
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
-            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Ball screw1");
+            LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             LoadNode = FindNode(LoadNode, "Results");
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
             LoadNode.Expand();
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Ball screw1");
+            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
             CouplingNode.ContextMenuStrip = this.contextMenuStrip_LoadType;
             this.treeView_DriveSystem.SelectedNode = CouplingNode;
             CouplingNode.ExpandAll();
             this.RaiseEventTreeNodeChange(true, CouplingNode.Name, 13);
+        }
+        /// <summary>
+        /// The first name of the kind, numbered from 1, that no node under Loads holds yet.
+        /// </summary>
+        private string FreeLoadName(string loadType)
+        {
+            TreeNode loadsNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
+            int number = 1;
+            while (FindNode(loadsNode, loadType + number) != null)
+                number++;
+            return loadType + number;
         }
         /// <summary>
         /// Depth-first search by node Name, not Text: each child is tested, then its subtree,

@@ -350,6 +350,7 @@ namespace DockSample
             this.textBox_Inertia.Name = "textBox_Inertia";
             this.textBox_Inertia.Size = new System.Drawing.Size(72, 20);
             this.textBox_Inertia.TabIndex = 7;
+            this.textBox_Inertia.Validated += new System.EventHandler(this.textBox_Inertia_Validated);
             // 
             // label_MaximumSpeed_rpm
             // 
