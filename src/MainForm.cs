@@ -36,7 +36,7 @@ namespace DockSample
             // 
             // MainForm
             // 
-            this.ClientSize = new System.Drawing.Size(1400, 560);
+            this.ClientSize = new System.Drawing.Size(1700, 600);
             this.Controls.Add(this.dockPanel);
             this.Name = "MainForm";
             this.Text = "Drive application";
@@ -60,7 +60,11 @@ namespace DockSample
                     new FrmMotor(this.mainMotor).Show(this.dockPanel);
                     break;
                 case 3:
-                    new FrmMovements(this.mainMovements).Show(this.dockPanel);
+                    FrmMovements movements = new FrmMovements(this.mainMovements);
+                    // Under Mono the grid makes its columns only when it is bound, so the binding
+                    // source knows its item type before the panel binds the grid in its Load.
+                    movements.bsMovements.DataSource = typeof(Move);
+                    movements.Show(this.dockPanel);
                     break;
                 case 11:
                     new FrmCoupling(new Load(e.NodeName)).Show(this.dockPanel);
