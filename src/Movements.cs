@@ -7,7 +7,6 @@ namespace DockSample {
 		#region Properties
 		public List<Move> Move {
 			get { return _move; }
-			set { _move = value; }
 		}
 		#endregion
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -67,7 +68,7 @@ namespace DockSample.Tests
                 Application.DoEvents();
                 Button addMove = (Button)panel.Controls.Find("button_AddMove", true)[0];
                 DataGridView grid = (DataGridView)panel.Controls.Find("DataGridView_Movements", true)[0];
-                System.Collections.Generic.List<Move> moves = main.mainMovements.Move;
+                List<Move> moves = main.mainMovements.Move;
 
                 Helpers.Enter(Helpers.Box(panel, "textBox_Distance"), "1200");
                 Helpers.Enter(Helpers.Box(panel, "textBox_Time"), "6");

@@ -13,11 +13,8 @@ namespace DockSample.Tests
         [Fact]
         public void MainForm_Start_DocksTheTreeAndShowsThePanels()
         {
-            using (MainForm main = new MainForm())
+            using (MainForm main = Helpers.StartMainForm())
             {
-                main.Show();
-                Application.DoEvents();
-
                 Assert.Equal(DockState.DockLeft, main.applicationTree.DockState);
                 TreeNode root = main.applicationTree.treeView_DriveSystem.Nodes[0];
                 Assert.Equal("Drive application", root.Name);
