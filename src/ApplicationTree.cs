@@ -20,14 +20,21 @@ namespace DockSample
             InitializeComponent();
         }
         /// <summary>
-        /// Disposes the designer component container only when called from Dispose(); the tree and
-        /// context menus are fields outside it.
+        /// Disposes the designer component container and the context menus, which are fields
+        /// outside it, only when called from Dispose(); the tree, once Load adds it, goes with the
+        /// window's controls.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                contextMenuStrip_DriveApplication.Dispose();
+                contextMenuStrip_Loads.Dispose();
+                contextMenuStrip_LoadType.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -51,6 +51,12 @@ namespace DockSample
             // and pulled back by its Validated handler. Name goes both ways, through the binding
             // and through the handlers.
             this.textBox_Name.DataBindings.Add("Text", bsMotor, "Name");
+
+            // The handler also fills each box with the value the motor holds now; a value not yet
+            // set (null) leaves its box empty.
+            foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(this.mainMotor))
+                if (property.GetValue(this.mainMotor) != null)
+                    this.mainMotor_PropertyChanged(this.mainMotor, new PropertyChangedEventArgs(property.Name));
         }
 
         /// <summary>

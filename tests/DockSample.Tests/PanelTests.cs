@@ -45,6 +45,10 @@ namespace DockSample.Tests
                 FrmMotor panel = main.dockPanel.Contents.OfType<FrmMotor>().Single();
                 TextBox ratedTorque = Helpers.Box(panel, "textBox_RatedTorque");
 
+                Assert.Equal("0", ratedTorque.Text);
+                Helpers.Enter(ratedTorque, ratedTorque.Text);
+                Assert.Equal(SystemColors.Window, ratedTorque.BackColor);
+
                 Helpers.Enter(ratedTorque, "1.50");
                 Assert.Equal(1.5, main.mainMotor.RatedTorque);
                 Assert.Equal("1.5", ratedTorque.Text);
