@@ -18,10 +18,10 @@ namespace DockSample
 
         private void textBox_Inertia_Validated(object sender, EventArgs e)
         {
-            double i = 0;
-            if (double.TryParse(textBox_Inertia.Text, out i))
+            double value = 0;
+            if (double.TryParse(textBox_Inertia.Text, out value))
             {
-                load.Inertia = i;
+                load.Inertia = value;
                 textBox_Inertia.BackColor = System.Drawing.SystemColors.Window;
             }
             else

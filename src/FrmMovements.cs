@@ -42,7 +42,7 @@ namespace DockSample
         private Label label_DwellAfterMove_s;
         private Label label_Repeated;
         private TextBox textBox_Repeated;
-        private Label label2_Repeated_times;
+        private Label label_Repeated_times;
         private DataGridView dataGridView_Loads;
         protected override void Dispose(bool disposing)
         {
@@ -88,7 +88,7 @@ namespace DockSample
             this.label_DwellAfterMove_s = new System.Windows.Forms.Label();
             this.label_Repeated = new System.Windows.Forms.Label();
             this.textBox_Repeated = new System.Windows.Forms.TextBox();
-            this.label2_Repeated_times = new System.Windows.Forms.Label();
+            this.label_Repeated_times = new System.Windows.Forms.Label();
             this.dataGridView_Loads = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.DataGridView_Movements)).BeginInit();
             this.groupBox_SelectTypeOfMove.SuspendLayout();
@@ -430,14 +430,14 @@ namespace DockSample
             this.textBox_Repeated.TabIndex = 59;
             this.textBox_Repeated.Text = "0";
             // 
-            // label2_Repeated_times
+            // label_Repeated_times
             // 
-            this.label2_Repeated_times.AutoSize = true;
-            this.label2_Repeated_times.Location = new System.Drawing.Point(907, 91);
-            this.label2_Repeated_times.Name = "label2_Repeated_times";
-            this.label2_Repeated_times.Size = new System.Drawing.Size(31, 13);
-            this.label2_Repeated_times.TabIndex = 61;
-            this.label2_Repeated_times.Text = "times";
+            this.label_Repeated_times.AutoSize = true;
+            this.label_Repeated_times.Location = new System.Drawing.Point(907, 91);
+            this.label_Repeated_times.Name = "label_Repeated_times";
+            this.label_Repeated_times.Size = new System.Drawing.Size(31, 13);
+            this.label_Repeated_times.TabIndex = 61;
+            this.label_Repeated_times.Text = "times";
             // 
             // dataGridView_Loads
             // 
@@ -456,7 +456,7 @@ namespace DockSample
             this.Controls.Add(this.dataGridView_Loads);
             this.Controls.Add(this.label_Repeated);
             this.Controls.Add(this.textBox_Repeated);
-            this.Controls.Add(this.label2_Repeated_times);
+            this.Controls.Add(this.label_Repeated_times);
             this.Controls.Add(this.label_DwellAfterMove);
             this.Controls.Add(this.textBox_DwellAfterMove);
             this.Controls.Add(this.label_DwellAfterMove_s);
@@ -955,7 +955,7 @@ namespace DockSample
                 {
                     moveCount++;
                     moveName = textBox_Name.Text + moveCount.ToString();
-                    mainMovements.Move.Add(tempEntry = new Move(moveName, (double)Time, (double)Distance, PercentSineCurve, FinalSpeed, SpeedChange));
+                    mainMovements.Move.Add(tempEntry = new Move(moveName, Time, Distance, PercentSineCurve, FinalSpeed, SpeedChange));
                     bsMovements.Add(tempEntry);
                 }
             }
