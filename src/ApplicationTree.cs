@@ -301,7 +301,7 @@ namespace DockSample
         public void AddNodeGearBox(string name)
         {
             TreeNode LoadNode = new TreeNode();
-            TreeNode CouplingNode = new TreeNode();
+            TreeNode GearBoxNode = new TreeNode();
             String[] childNodeNameArray = new String[0];
             String[] childNodeTextArray = new String[0];
             string nodeName = FreeLoadName("GearBox");
@@ -314,8 +314,8 @@ namespace DockSample
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             childNodeNameArray = new String[] { "Specifications", "Results" };
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
-            AddTreeNodes(CouplingNode, childNodeNameArray, childNodeNameArray);
+            GearBoxNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
+            AddTreeNodes(GearBoxNode, childNodeNameArray, childNodeNameArray);
 
 
             childNodeNameArray = new String[] { "Model", "Gearing", "Rated Speed", "Max. Speed", "Rated Torque"
@@ -340,17 +340,17 @@ namespace DockSample
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
             LoadNode.Expand();
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
-            CouplingNode.ContextMenuStrip = this.contextMenuStrip_LoadType;
-            this.treeView_DriveSystem.SelectedNode = CouplingNode;
-            CouplingNode.ExpandAll();
-            this.RaiseEventTreeNodeChange(true, CouplingNode.Name, 12);
+            GearBoxNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
+            GearBoxNode.ContextMenuStrip = this.contextMenuStrip_LoadType;
+            this.treeView_DriveSystem.SelectedNode = GearBoxNode;
+            GearBoxNode.ExpandAll();
+            this.RaiseEventTreeNodeChange(true, GearBoxNode.Name, 12);
         }
 
         public void AddNodeBallScrew(string name)
         {
             TreeNode LoadNode = new TreeNode();
-            TreeNode CouplingNode = new TreeNode();
+            TreeNode BallScrewNode = new TreeNode();
             String[] childNodeNameArray = new String[0];
             String[] childNodeTextArray = new String[0];
             string nodeName = FreeLoadName("Ball screw");
@@ -363,8 +363,8 @@ namespace DockSample
             AddTreeNodes(LoadNode, childNodeNameArray, childNodeTextArray);
 
             childNodeNameArray = new String[] { "Specifications", "Results" };
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
-            AddTreeNodes(CouplingNode, childNodeNameArray, childNodeNameArray);
+            BallScrewNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
+            AddTreeNodes(BallScrewNode, childNodeNameArray, childNodeNameArray);
 
 
             childNodeNameArray = new String[] { "Model", "Gearing", "Rated Speed", "Max. Speed", "Rated Torque"
@@ -391,11 +391,11 @@ namespace DockSample
 
             LoadNode = FindNode(this.treeView_DriveSystem.Nodes[0], "Loads");
             LoadNode.Expand();
-            CouplingNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
-            CouplingNode.ContextMenuStrip = this.contextMenuStrip_LoadType;
-            this.treeView_DriveSystem.SelectedNode = CouplingNode;
-            CouplingNode.ExpandAll();
-            this.RaiseEventTreeNodeChange(true, CouplingNode.Name, 13);
+            BallScrewNode = FindNode(this.treeView_DriveSystem.Nodes[0], nodeName);
+            BallScrewNode.ContextMenuStrip = this.contextMenuStrip_LoadType;
+            this.treeView_DriveSystem.SelectedNode = BallScrewNode;
+            BallScrewNode.ExpandAll();
+            this.RaiseEventTreeNodeChange(true, BallScrewNode.Name, 13);
         }
         /// <summary>
         /// The first name of the kind, numbered from 1, that no node under Loads holds yet.
@@ -418,7 +418,7 @@ namespace DockSample
       
             foreach (TreeNode node in tvSelection.Nodes)
             {
-                if (node.Name.ToString() == matchText)
+                if (node.Name == matchText)
                 {
                     return node;
                 }
