@@ -23,8 +23,7 @@ namespace DockSample.Customization
 			{
 				if (object.ReferenceEquals(resourceMan, null))
 				{
-					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("DockSample.Customization.Resources", typeof(Resources).Assembly);
-					resourceMan = resourceManager;
+					resourceMan = new global::System.Resources.ResourceManager("DockSample.Customization.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}
@@ -47,8 +46,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneCaption_AutoHideNo", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneCaption_AutoHideNo", resourceCulture);
 			}
 		}
 
@@ -56,8 +54,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneCaption_AutoHideYes", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneCaption_AutoHideYes", resourceCulture);
 			}
 		}
 
@@ -65,8 +62,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneCaption_CloseDisabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneCaption_CloseDisabled", resourceCulture);
 			}
 		}
 
@@ -74,8 +70,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneCaption_CloseEnabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneCaption_CloseEnabled", resourceCulture);
 			}
 		}
 
@@ -83,8 +78,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneStrip_CloseDisabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneStrip_CloseDisabled", resourceCulture);
 			}
 		}
 
@@ -92,8 +86,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneStrip_CloseEnabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneStrip_CloseEnabled", resourceCulture);
 			}
 		}
 
@@ -101,8 +94,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneStrip_ScrollLeftDisabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneStrip_ScrollLeftDisabled", resourceCulture);
 			}
 		}
 
@@ -110,8 +102,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneStrip_ScrollLeftEnabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneStrip_ScrollLeftEnabled", resourceCulture);
 			}
 		}
 
@@ -119,8 +110,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneStrip_ScrollRightDisabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneStrip_ScrollRightDisabled", resourceCulture);
 			}
 		}
 
@@ -128,8 +118,7 @@ namespace DockSample.Customization
 		{
 			get
 			{
-				object @object = ResourceManager.GetObject("DockPaneStrip_ScrollRightEnabled", resourceCulture);
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("DockPaneStrip_ScrollRightEnabled", resourceCulture);
 			}
 		}
 
